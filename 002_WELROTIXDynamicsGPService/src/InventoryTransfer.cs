@@ -1,0 +1,28 @@
+namespace WELROTIX.DynamicsGPService {
+    using System.Runtime.Serialization;
+    using System;
+    
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Serializable()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="InventoryTransfer", Namespace="http://schemas.datacontract.org/2004/07/Microsoft.Dynamics.GP")]
+    public partial class InventoryTransfer : InventoryBase {
+        
+        [System.Runtime.Serialization.OptionalField()]
+        private InventoryTransferLine[] LinesField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
+        public InventoryTransferLine[] Lines {
+            get {
+                return this.LinesField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.LinesField, value) != true)) {
+                    this.LinesField = value;
+                    this.RaisePropertyChanged("Lines");
+                }
+            }
+        }
+    }
+}

@@ -1,0 +1,11 @@
+namespace WELROTIX.DynamicsGPService {
+    using System.Runtime.Serialization;
+
+
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="ReceivablesWarranty", Namespace="http://schemas.datacontract.org/2004/07/Microsoft.Dynamics.GP")]
+    [System.SerializableAttribute()]
+    public partial class ReceivablesWarranty : ReceivablesDocument {
+    }
+}

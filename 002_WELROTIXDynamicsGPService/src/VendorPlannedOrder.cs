@@ -1,0 +1,12 @@
+namespace WELROTIX.DynamicsGPService {
+    using System.Runtime.Serialization;
+    using System;
+    
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Serializable()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="VendorPlannedOrder", Namespace="http://schemas.datacontract.org/2004/07/Microsoft.Dynamics.GP")]
+    public partial class VendorPlannedOrder : PlannedOrder {
+    }
+}
