@@ -32,6 +32,15 @@ namespace CyneZo
         }
         string _TableName;
 
+        public DataAccessAliasTable(MqDBTools404.CMqDataStoreCollection dataStoreCollection, MqDBTools404.cenDataStoreType cenDataStoreType, string tableName)
+        {
+            _dataStoreCollection = dataStoreCollection;
+            _cenDataStoreType = cenDataStoreType;
+            _TableName = tableName;
+            VNDataStore = new VNDataStore(dataStoreCollection[cenDataStoreType]);
+            QueryHelper = new SQLQuery();
+        }
+
 
         public IEnumerable<AliasTable> MatchValue(string queryField, string filter)
         {

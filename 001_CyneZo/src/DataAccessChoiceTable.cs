@@ -44,6 +44,16 @@ namespace CyneZo
 
         string _TableName;
 
+        public DataAccessChoiceTable(MqDBTools404.CMqDataStoreCollection dataStoreCollection, MqDBTools404.cenDataStoreType cenDataStoreType, string tableName)
+        {
+            _dataStoreCollection = dataStoreCollection;
+            _cenDataStoreType = cenDataStoreType;
+            _TableName = tableName;
+            VNDataStore = new VNDataStore(dataStoreCollection[cenDataStoreType]);
+            QueryHelper = new SQLQuery();
+            _dataAccessAliasTable = new DataAccessAliasTable(dataStoreCollection, cenDataStoreType, tableName);
+        }
+
         /// <summary>
         /// Get all of the values from the table
         /// </summary>

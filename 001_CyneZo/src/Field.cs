@@ -14,6 +14,10 @@ namespace CyneZo
         public Field(object oMqField)
         {
             _mqField = (CMqField)oMqField;
+            _cMqDataStoreCollection = _mqField.DataStores;
+            TableDSType = _mqField.TableDSType;
+            TableName = _mqField.TableName;
+            WhereDefinition = _mqField.Where;
         }
 
         public object MqField { get { return _mqField; } }

@@ -141,10 +141,10 @@ namespace CyneZo
                     {
                         if (bRunSingleLine)
                         {
-                            for (; j > 0; j = k)
+                            for (; j > 0; j = k + 1)
                             {
                                 k = sTmp.IndexOf("INSERT [dbo].", j + 1);
-                                if (k - j > 0) s = sTmp.Substring(j - 1, k - j);
+                                if (k - j > 0) s = sTmp.Substring(j - 1, k - j + 1);
                                 else s = sTmp.Substring(j - 1);
                                 bRV = ExecuteSQL(s, oSQLSvr);
                             }
