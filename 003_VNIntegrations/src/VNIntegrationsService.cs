@@ -4,7 +4,7 @@ using System.ServiceProcess;
 using System.Xml;
 using MqCenX20;
 using MqUtilsNET;
-using WELROTIX21;
+using WELROTIX;
 using MqCenUtilsNET;
 using System.IO;
 using System.Runtime.InteropServices;
@@ -137,6 +137,32 @@ namespace VNIntegrations
         }
 
         /// <summary>
+        /// Each tick opens a session, syncs the RMA parts of every record in tblRMAPart, and closes
+        /// the session whatever happened.
+        /// </summary>
+        internal void OnGPTimer(object sender, ElapsedEventArgs e)
+        {
+            try
+            {
+                if (InitializeCensus())
+                {
+                    MqCenCore.MqCensusSessionCore cenSession = new MqCenCore.MqCensusSessionCore(censusApp);
+                    GPDataSync sync = new GPDataSync(cenSession, GP_PROJECT);
+                    foreach (System.Data.DataRow row in cenSession.OpenProject(GP_PROJECT).ExecuteQuery("SELECT DISTINCT [nID] FROM [tblRMAPart]").Tables[0].Rows)
+                        sync.SyncRMAParts(Convert.ToInt32(row["nID"]));
+                }
+            }
+            catch (Exception ex)
+            {
+                MqEventLog.LogError(ex);
+            }
+            finally
+            {
+                UnInitializeCensus();
+            }
+        }
+
+        /// <summary>
         /// Opens a session with credentials from the settings file. Returns false on any failure
         /// instead of throwing, leaving censusApp null.
         /// </summary>
@@ -153,7 +179,7 @@ namespace VNIntegrations
 
                 GetCensusSessionInfo(ref user, ref password, ref sessionFile);
 
-                CMqCensusSession session = (CMqCensusSession)Activator.CreateInstance(Type.GetTypeFromCLSID(new Guid("28298B22-6388-47FA-B048-AB38D6107D46")));
+                CMqCensusSession session = new CMqCensusSession();
                 session.Authenticate = false;
 
                 censusApp = (IMqCenApp)session;
@@ -224,7 +250,10 @@ namespace VNIntegrations
                     throw new Exception(String.Format("The file {0} could not be found. The session cannot be opened", censusServiceFile));
 
                 XmlDocument xmlDoc = new XmlDocument();
-                xmlDoc.Load(censusServiceFile);
+                // Read through a stream: a path given to Load is taken as a URI, and Mono turns its
+                // backslash into a folder separator.
+                using (FileStream stream = File.OpenRead(censusServiceFile))
+                    xmlDoc.Load(stream);
 
                 XmlNamespaceManager namespaceMgr = new XmlNamespaceManager(xmlDoc.NameTable);
                 namespaceMgr.AddNamespace(Constants.zNameSpace, Constants.zNameSpaceValue);

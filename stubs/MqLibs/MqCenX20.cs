@@ -50,11 +50,14 @@ namespace MqCenX20
                 throw new COMException("The host that authenticates " + sUser + " is not here", E_ACCESS_DENIED);
             SessionFile = Path.GetFullPath(sFile);
             m_oProject = new CMqProject();
-            sReport = "Session opened for " + sUser;
+            sReport = "Session opened for " + sUser + " on " + SessionFile;
+            MqUtilsNET.MqEventLog.LogInformation(sReport);
         }
 
         public void CloseSession()
         {
+            if (SessionFile != null)
+                MqUtilsNET.MqEventLog.LogInformation("Session closed on " + SessionFile);
             SessionFile = null;
             m_oProject = null;
         }
