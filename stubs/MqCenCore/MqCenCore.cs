@@ -54,7 +54,8 @@ namespace MqCenCore
         public DataSet ExecuteQuery(string sSQL)
         {
             using (SqliteConnection oConnection = new SqliteConnection("Data Source=" + m_sDatabaseFile))
-            using (SqliteDataAdapter oAdapter = new SqliteDataAdapter(sSQL, oConnection))
+            using (SqliteCommand oCommand = new SqliteCommand(sSQL, oConnection))
+            using (SqliteDataAdapter oAdapter = new SqliteDataAdapter(oCommand))
             {
                 DataSet ds = new DataSet();
                 oAdapter.Fill(ds);
