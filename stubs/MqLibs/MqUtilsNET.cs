@@ -69,7 +69,7 @@ namespace MqUtilsNET
         /// <summary>The value as an SQL string literal: quotes doubled and the whole wrapped in single quotes.</summary>
         public static string SingleQuoteStringForSQL(string sValue)
         {
-            return "'" + (sValue ?? "").Replace("'", "''") + "'";
+            return VNString.QuoteValue(sValue, "'");
         }
     }
 
