@@ -49,9 +49,10 @@ namespace CyneZo
         {
             CheckIsFirstCondition();
             _where += field + " IN ( ";
-            foreach (var item in values)
+            for (int i = 0; i < values.Count; i++)
             {
-                if (item == values[values.Count() - 1])
+                var item = values[i];
+                if (i == values.Count - 1)
                     _where += item;
                 else
                     _where += item + ",";

@@ -20,6 +20,16 @@ namespace Tests.CyneZo
         }
 
         [Fact]
+        public void INConditionSeparatesAValueEqualToTheLast()
+        {
+            SQLQuery query = new SQLQuery();
+            query.SelectAll("tblPart");
+            query.AddINCondition("nID", new List<string> { "2", "1", "2" });
+
+            Assert.Equal("SELECT  *  FROM tblPart WHERE nID IN ( 2,1,2)", query.ToString());
+        }
+
+        [Fact]
         public void SelectAllWithoutConditionsHasNoWhere()
         {
             SQLQuery query = new SQLQuery();
