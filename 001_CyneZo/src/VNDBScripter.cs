@@ -146,12 +146,12 @@ namespace CyneZo
                                 k = sTmp.IndexOf("INSERT [dbo].", j + 1);
                                 if (k - j > 0) s = sTmp.Substring(j - 1, k - j + 1);
                                 else s = sTmp.Substring(j - 1);
-                                bRV = ExecuteSQL(s, oSQLSvr);
+                                if (!ExecuteSQL(s, oSQLSvr)) bRV = false;
                             }
                         }
                         else
                         {
-                            bRV = ExecuteSQL(sTmp, oSQLSvr);
+                            if (!ExecuteSQL(sTmp, oSQLSvr)) bRV = false;
                         }
                     }
                 }

@@ -58,6 +58,15 @@ namespace Tests.CyneZo
         }
 
         [Fact]
+        public void FailsWhenAnEarlierStatementFails()
+        {
+            string sDir = AddDBFolder("Shop", "[DBInfo]\nName=Shop\n");
+            File.WriteAllText(Path.Combine(sDir, "Data", "1.sql"), "CREATE DATABASE [Shop]INSERT [dbo].[A] VALUES (1)");
+
+            Assert.False(new VNDBScripter().CreateDBsFromFolder(m_sFolder, m_sServer));
+        }
+
+        [Fact]
         public void FailsForAFolderWithoutDBInfoOrName()
         {
             AddDBFolder("NoIni", null);
