@@ -50,10 +50,9 @@ namespace WELROTIX
                     foreach (LineItem oLineItem in m_lstLineItems)
                     {
                         // Find the one that matches this line item.
-                        int iIndex = 0;
-                        // If no invoice line matches, iIndex stays 0 and the first invoice line is
-                        // used. An empty invoice array makes the next line throw, and the outer
-                        // catch leaves m_theRMA.Lines unset.
+                        int iIndex = -1;
+                        // If no invoice line matches, iIndex stays -1 and the line item is
+                        // skipped without using a line number.
                         for (int i = 0; i < salesInvoiceLines.Length; i++)
                         {
                             if (salesInvoiceLines[i].ItemKey.Id == oLineItem.PartNumber.Trim())
@@ -62,6 +61,9 @@ namespace WELROTIX
                                 break;
                             }
                         }
+
+                        if (iIndex < 0)
+                            continue;
 
                         SalesInvoiceLine oInvLine = salesInvoiceLines[iIndex];
 
