@@ -186,7 +186,7 @@ namespace VNIntegrations
 
                 // OpenSession takes the session file by reference as an object, so the string is
                 // boxed first.
-                object ss = (object)sessionFile;
+                object ss = sessionFile;
                 string report = String.Empty;
                 censusApp.OpenSession(ref user, ref password, ref ss, ref report);
 
