@@ -50,6 +50,20 @@ namespace Tests.WELROTIX
         }
 
         [Fact]
+        public void ASentPartIsReadFromTheColumnsThatTheGPLookupSelects()
+        {
+            DataTable gp = new DataTable();
+            gp.Columns.Add(ReturnedPart.FLD_GP_SERIAL_NUMBER);
+            gp.Columns.Add(ReturnedPart.FLD_GP_TRACKING_NUMBER);
+            gp.Columns.Add(ReturnedPart.FLD_GP_RETDOCID);
+            GPSentPart gpSP = new GPSentPart();
+
+            gpSP.Load(gp.Rows.Add("S-9", "1Z99", "RMA1"));
+
+            Assert.Equal("S-9|1Z99|RMA1", gpSP.SentPart.SerialNumber + "|" + gpSP.SentPart.TrackingNumber + "|" + gpSP.SentPart.GPID);
+        }
+
+        [Fact]
         public void APositionalRecordsBlankQuantityIsOneAndATextOneThrows()
         {
             ReturnedPart part = new ReturnedPart(new List<string> { "P-1", "", "S-1" }, "ADDR");

@@ -16,7 +16,7 @@ namespace WELROTIX
             {
                 if (drSentPart != null)
                 {
-                    SentPart.SerialNumber = MqCenUtilsNET.MqCenUtils.IfNull(drSentPart[""]);
+                    SentPart.SerialNumber = MqCenUtilsNET.MqCenUtils.IfNull(drSentPart["SERLNMBR"]);
                     SentPart.TrackingNumber = MqCenUtilsNET.MqCenUtils.IfNull(drSentPart["Bill_of_Lading"]);
 					SentPart.GPID = MqCenUtilsNET.MqCenUtils.IfNull(drSentPart["RETDOCID"]);
                 }

@@ -10,7 +10,7 @@ namespace WELROTIX
         public const string FLD_RMA_PART_SERIAL_NUMBER = "RMA_Part___Received_Part_Serial_Number";
         public const string FLD_RMA_PART_PART_NUMBER = "RMA_Part___Received_Part_Number";
 
-        public const string FLD_GP_SERIAL_NUMBER = "";
+        public const string FLD_GP_SERIAL_NUMBER = "SERLNMBR";
         public const string FLD_GP_TRACKING_NUMBER = "Bill_of_Lading";
         public const string FLD_GP_RETDOCID = "RETDOCID";
         private const string TBL_GP_RMA = "SVC05000";
